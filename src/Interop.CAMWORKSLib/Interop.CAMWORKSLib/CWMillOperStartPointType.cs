@@ -1,0 +1,21 @@
+namespace CAMWORKSLib;
+
+/// <summary>
+/// Start points for an operation.
+/// </summary>
+[System.Runtime.InteropServices.Guid("9D7ED13F-D1F9-4C74-BBC7-C6D9152BB929")]
+public enum CWMillOperStartPointType
+{
+
+    CW_START_CORNER_UPPER_LEFT = 0,
+    CW_START_CORNER_UPPER_RIGHT = 1,
+    CW_START_CORNER_BOTTOM_LEFT = 2,
+    CW_START_CORNER_BOTTOM_RIGHT = 3,
+    CW_START_POINT_LAST_CLOSEST = 4,
+    CW_START_POINT_ARC_CENTER = 5,
+    CW_START_POINT_VERTEX = 6,
+    CW_START_POINT_COORD_SYSTEM = 7,
+    CW_START_POINT_SKETCH_POINT = 8,
+    CW_START_POINT_DIGITIZE = 9,
+    CW_START_POINT_NONE = 10,
+}
