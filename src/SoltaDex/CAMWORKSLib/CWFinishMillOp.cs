@@ -4,7 +4,7 @@ namespace CAMWORKSLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("4EDDCA85-325A-11D6-A9A7-00062999E55F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [ComImport, Guid("4EDDCA85-325A-11D6-A9A7-00062999E55F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), CoClass(typeof(CWFinishMillOpClass))]
     public interface CWFinishMillOp
     {
         [DispId(25)]

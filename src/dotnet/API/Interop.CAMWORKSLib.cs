@@ -199,6 +199,7 @@ namespace CAMWORKSLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
         public virtual extern int _GetResponse();
+        public virtual extern event _IDialogEvents_CWMsgEventHandler CWMsg;
     }
 
     [Guid("49C1BAAB-119C-4278-B300-366DFF97104E")]
