@@ -199,6 +199,7 @@ namespace CAMWORKSLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
         public virtual extern int _GetResponse();
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern event _IDialogEvents_CWMsgEventHandler CWMsg;
     }
 
