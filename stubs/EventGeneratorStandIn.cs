@@ -18,7 +18,7 @@ namespace CAMWorksStandIn
 
         public void RaiseCWMsg(int nMsgboxType, int nID, string strMsg)
         {
-            foreach (var sink in new List<_IDialogEvents>(sinks.Values))
+            foreach (var sink in sinks.Values)
                 sink.CWMsg(nMsgboxType, nID, strMsg);
         }
 
