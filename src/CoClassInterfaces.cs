@@ -124,7 +124,7 @@ namespace CAMWORKSLib
     public interface CWDrillOp : ICWDrillOp { }
 
     [ComImport, Guid("02D82A41-3BF6-11D6-A9B0-00062999E55F"), CoClass(typeof(CWEventGeneratorClass))]
-    public interface CWEventGenerator : ICWEventGenerator { }
+    public interface CWEventGenerator : ICWEventGenerator, _IDialogEvents_Event { }
 
     [ComImport, Guid("D86E87F2-8432-4F2C-AD6E-67208E62B5CD"), CoClass(typeof(CWFaceMillOpClass))]
     public interface CWFaceMillOp : ICWFaceMillOp { }

@@ -43,9 +43,12 @@ public class AssemblyTests
                 continue;
             }
             var inherited = coClassInterface.GetInterfaces().SelectMany(baseType => baseType.GetInterfaces());
-            foreach (var directBase in coClassInterface.GetInterfaces().Except(inherited))
+            foreach (var directBase in coClassInterface.GetInterfaces().Except(inherited).Where(type => type.IsImport))
                 if (directBase.GUID != coClassInterface.GUID)
                     faults.Add($"{name} does not carry the IID of {directBase.Name}");
+            foreach (var eventInterface in coClass.GetInterfaces().Where(type => !type.IsImport))
+                if (!eventInterface.IsAssignableFrom(coClassInterface))
+                    faults.Add($"{name} does not derive from {eventInterface.Name}");
         }
         Assert.Empty(faults);
     }
