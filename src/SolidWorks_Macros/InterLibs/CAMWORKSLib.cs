@@ -230,7 +230,7 @@ namespace CAMWORKSLib
     public interface ICWMillUDTool
     {
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetToolName([In, MarshalAs(UnmanagedType.BStr)] ref string strToolName);
+        void GetToolName([MarshalAs(UnmanagedType.BStr)] ref string strToolName);
         [DispId(9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetToolName([In, MarshalAs(UnmanagedType.BStr)] string strToolName);
     }
