@@ -5,7 +5,7 @@ namespace CAMWORKSLib
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    [ComEventInterface(typeof(_IDialogEvents), typeof(_IDialogEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(_IDialogEvents), typeof(_IDialogEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IDialogEvents_Event
     {
         event _IDialogEvents_CWMsgEventHandler CWMsg;
